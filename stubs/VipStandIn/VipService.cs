@@ -126,10 +126,7 @@ namespace VipStandIn {
             Element("UTCTimestamp", (long)(now - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds) };
         case "ActivateToken":
           string id = Required(request, "TokenId");
-          if (!tokens.ContainsKey(id)) {
-            tokens[id] = new Token { Type = (string)request.Element(Vip + "TokenId").Attribute("type") };
-          }
-          return Change(tokens[id], "ENABLED");
+          return Change(tokens.ContainsKey(id) ? tokens[id] : Create(request), "ENABLED");
         case "DeactivateToken":
           return Change(Find(request), "INACTIVE");
         case "EnableToken":
@@ -182,9 +179,9 @@ namespace VipStandIn {
         case "SendOTP":
           return Element("OTP", Deliver(Find(request), request));
         case "Register":
-          string registered = Required(request, "TokenId");
-          tokens[registered] = new Token { Type = (string)request.Element(Vip + "TokenId").Attribute("type"), Status = "ENABLED" };
-          return Optional(request, "DeliverOTP") == "true" ? Element("OTP", Deliver(tokens[registered], request)) : null;
+          Token registered = Create(request);
+          registered.Status = "ENABLED";
+          return Optional(request, "DeliverOTP") == "true" ? Element("OTP", Deliver(registered, request)) : null;
         case "SubmitTxnVerification":
           return SubmitTxnVerification(request);
         case "PollTxnVerification":
@@ -290,7 +287,7 @@ namespace VipStandIn {
 
     // Issues a fresh OTP and prints where it would be sent.
     string Deliver(Token token, XElement request) {
-      token.Otp = random.Next(1000000).ToString("D6");
+      token.Otp = NewOtp();
       bool voice = request.Element(Vip + "VoiceDeliveryInfo") != null
         || (request.Element(Vip + "SMSDeliveryInfo") == null && token.Type == "Voice");
       Console.WriteLine("{0} to {1}: {2}", voice ? "Voice call" : "SMS", Required(request, "TokenId"), token.Otp);
@@ -319,8 +316,19 @@ namespace VipStandIn {
       byte[] id = new byte[8];
       random.NextBytes(id);
       string txnId = BitConverter.ToString(id).Replace("-", "");
-      transactions[txnId] = Optional(request, "TxnOTP") ?? random.Next(1000000).ToString("D6");
+      transactions[txnId] = Optional(request, "TxnOTP") ?? NewOtp();
       return txnId;
+    }
+
+    string NewOtp() {
+      return random.Next(1000000).ToString("D6");
+    }
+
+    // A new token, NEW, under the request's TokenId and with its type.
+    Token Create(XElement request) {
+      string id = Required(request, "TokenId");
+      tokens[id] = new Token { Type = (string)request.Element(Vip + "TokenId").Attribute("type") };
+      return tokens[id];
     }
 
     Token Find(XElement request) {
